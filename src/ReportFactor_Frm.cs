@@ -1,0 +1,192 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace SodorFactor
+{
+    public partial class ReportFactor_Frm : DevComponents.DotNetBar.OfficeForm
+    {
+        public string id;
+        public string qry;
+        public string sh_factor;
+        public string date;
+        public string date2;
+        public string sal;
+        public string mah;
+        public string roz;
+        public string sdate;
+        public string edate;
+        public string group_cala;
+        public string name_cala;
+        public int sh_index;
+        public int year;
+        public int month;
+        public int day;
+        public int date1;
+        public int multiday;
+        public int chk_time;
+        public int day_time;
+        public int today;
+
+        DataTable dt = new DataTable();
+        DataTable dt_sum = new DataTable();
+        ConnectDb dbs = new ConnectDb();
+        Report_Factor rf = new Report_Factor();
+
+        /// <summary>
+        /// Starts at zero before the report is built.
+        /// </summary>
+        public int radif = 0;
+
+        public ReportFactor_Frm()
+        {
+            InitializeComponent();
+        }
+
+        static string safe(string value)
+        {
+            return value == null ? value : value.Replace("'", "''");
+        }
+
+        //محاسبه تاریخ شمسی
+        public void ShamsiDate()
+        {
+            // All dates are Persian calendar values. The integer forms are yyMMdd, so 1402/05/09
+            // gives date1 and today equal to 20509, with sal "02", mah "05" and roz "09".
+            PersianCalendar persian = new System.Globalization.PersianCalendar();
+            date = persian.GetYear(DateTime.Now).ToString() + "/" + persian.GetMonth(DateTime.Now).ToString().PadLeft(2, '0') + "/" + persian.GetDayOfMonth(DateTime.Now).ToString().PadLeft(2, '0');
+            date1 = Convert.ToInt32(persian.GetYear(DateTime.Now).ToString().Substring(2) + persian.GetMonth(DateTime.Now).ToString().PadLeft(2, '0') + persian.GetDayOfMonth(DateTime.Now).ToString().PadLeft(2, '0'));
+            today = Convert.ToInt32(persian.GetYear(DateTime.Now).ToString().Substring(2) + persian.GetMonth(DateTime.Now).ToString().PadLeft(2, '0') + persian.GetDayOfMonth(DateTime.Now).ToString().PadLeft(2, '0'));
+            sal = (persian.GetYear(DateTime.Now).ToString().Substring(2));
+            mah = persian.GetMonth(DateTime.Now).ToString().PadLeft(2, '0');
+            roz = persian.GetDayOfMonth(DateTime.Now).ToString().PadLeft(2, '0');
+
+            month = Convert.ToInt32(mah);
+            day = Convert.ToInt32(roz);
+        }
+
+        /// <summary>
+        /// Bounds are yyMMdd integers compared inclusively against date_num; both ends are
+        /// included.
+        /// </summary>
+        public void Search_Sum(Int32 az_date, Int32 ta_date)
+        {
+            dbs.connect();
+            dt = dbs.select("Select * From View_Factor Where date_num Between '" + az_date + "' and '" + ta_date + "'");
+            rf.SetDataSource(dt);
+            crystalReportViewer1.ReportSource = rf;
+            dbs.disconnect();
+        }
+        public void Price_Today()
+        {
+            dbs.connect();
+            dt_sum = dbs.select("Select * From View_Factor Where date_num = '" + today + "'");
+            rf.SetDataSource(dt_sum);
+            crystalReportViewer1.ReportSource = rf;
+            dbs.disconnect();
+        }
+
+        public void Price_WeekDay()
+        {
+            // Subtracting 7 from yyMMdd only stays a valid date inside a month. Early in a month
+            // the extra 69, 70 or 71 is subtracted to move into the previous month's number range,
+            // for example 20503 - 7 - 69 = 20427. When no branch matches, multiday keeps its
+            // previous value.
+            if ((month >= 1 && month <= 6) && day > 7)
+                multiday = today - 7;
+            else if ((month >= 1 && month <= 6) && day < 8)
+                multiday = today - 7 - 69;
+            else if ((month >= 7 && month <= 11) && day > 7)
+                multiday = today - 7;
+            else if ((month >= 7 && month <= 11) && day < 8)
+                multiday = today - 7 - 70;
+            else if ((month == 12) && day > 7)
+                multiday = today - 7;
+            else if ((month == 12) && day < 8)
+                multiday = today - 7 - 71;
+            Search_Sum(multiday, today);
+        }
+
+        public void Price_MonthDay()
+        {
+            // Only days below 31 are handled, so day 31 leaves multiday unchanged. For example
+            // 20515 - 31 - 69 = 20415.
+            if ((month >= 1 && month <= 6) && day < 31)
+                multiday = today - 31 - 69;
+            else if ((month >= 7 && month <= 11) && day < 31)
+                multiday = today - 30 - 70;
+            else if ((month == 12) && day < 31)
+                multiday = today - 29 - 71;
+            Search_Sum(multiday, today);
+        }
+        public void Price_YearDay()
+        {
+            // Decrements the two-digit year and keeps month and day: 20509 gives 2 - 1 = 1, then
+            // "1" + "0509" = 10509. This depends on today having six digits, which means the year
+            // part of yyMMdd must be at least 10.
+            multiday = Convert.ToInt32(Convert.ToInt32(today.ToString().Substring(0, 2)) - 1 + today.ToString().Substring(2));
+            Search_Sum(multiday, today);
+        }
+
+        /// <summary>
+        /// sh_index picks the filter: 0 today, 1 week, 2 month, 3 year, 4 the sdate..edate range on
+        /// date_factor, 5 product group, 6 product name. Any other value gives no data source.
+        /// </summary>
+        private void ReportFactorA4_Frm_Load(object sender, EventArgs e)
+        {
+            TextObject txt;
+            DataTable ds = new DataTable();
+
+            dbs.connect();
+            ds = dbs.select("Select * From Setting");
+            dbs.disconnect();
+            // Must run before the period methods, because they read today, month and day.
+            ShamsiDate();
+            if (sh_index == 0)
+                Price_Today();
+            else if (sh_index == 1)
+                Price_WeekDay();
+            else if (sh_index == 2)
+                Price_MonthDay();
+            else if (sh_index == 3)
+                Price_YearDay();
+            else if (sh_index == 4)
+            {
+                dbs.connect();
+                dt = dbs.select("Select * From View_Factor Where date_factor Between '" + safe(sdate) + "' and '" + safe(edate) + "'");
+                rf.SetDataSource(dt);
+                crystalReportViewer1.ReportSource = rf;
+                dbs.disconnect();
+            }
+            else if (sh_index == 5)
+            {
+                dbs.connect();
+                dt = dbs.select("Select * From View_Factor Where group_cala Like N'%" + safe(group_cala) + "%'");
+                rf.SetDataSource(dt);
+                crystalReportViewer1.ReportSource = rf;
+                dbs.disconnect();
+            }
+            else if (sh_index == 6)
+            {
+                dbs.connect();
+                dt = dbs.select("Select * From View_Factor Where name_cala Like N'%" + safe(name_cala) + "%'");
+                rf.SetDataSource(dt);
+                crystalReportViewer1.ReportSource = rf;
+                dbs.disconnect();
+            }
+
+
+            // The title comes from column 15 of the first Setting row. This needs at least one
+            // Setting row and a txt_title object in the report.
+            txt = (TextObject)rf.ReportDefinition.ReportObjects["txt_title"];
+            txt.Text = ds.Rows[0][15].ToString();
+        }
+
+        private void Btn_Print_Click(object sender, EventArgs e)
+        {
+            crystalReportViewer1.PrintReport();
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using Npgsql;
+
+namespace SodorFactor
+{
+    /// <summary>
+    /// The program's one way to the database: connect, run a query or a command, disconnect. The
+    /// connection string is the SodorFactor entry of App.config. New SQL passes its values as
+    /// parameters.
+    /// </summary>
+    public class ConnectDb
+    {
+        NpgsqlConnection con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SodorFactor"].ConnectionString);
+
+        public void connect()
+        {
+            if (con.State != ConnectionState.Open)
+                con.Open();
+        }
+
+        public void disconnect()
+        {
+            con.Close();
+        }
+
+        public DataTable select(string sql, params NpgsqlParameter[] parameters)
+        {
+            DataTable dt = new DataTable();
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
+            {
+                cmd.Parameters.AddRange(parameters);
+                new NpgsqlDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
+        }
+
+        public void docommand(string sql, params NpgsqlParameter[] parameters)
+        {
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
+            {
+                cmd.Parameters.AddRange(parameters);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Starts PostgreSQL's pg_dump or psql on this connection's database, with its password in
+        /// the environment; Backup_Frm, BackupProgress_Frm and Restore_Frm wait for it to end.
+        /// </summary>
+        public Process tool(string program, string arguments)
+        {
+            NpgsqlConnectionStringBuilder cs = new NpgsqlConnectionStringBuilder(con.ConnectionString);
+            ProcessStartInfo start = new ProcessStartInfo(program, "-h \"" + cs.Host + "\" -p " + cs.Port + " -U \"" + cs.Username + "\" -d \"" + cs.Database + "\" " + arguments);
+            start.UseShellExecute = false;
+            start.RedirectStandardError = true;
+            start.EnvironmentVariables["PGPASSWORD"] = cs.Password;
+            return Process.Start(start);
+        }
+    }
+}

@@ -184,7 +184,7 @@ namespace SodorFactor
         private void MainFrm_Load(object sender, EventArgs e)
         {
             // Image.FromFile throws if BackImage.png is missing from the startup folder.
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + @"\BackImage.png");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BackImage.png"));
             Refresh_Sell();  
            persianDate p = new persianDate(DateTime.Now);
            lbl_date.Text = p.CompletePrsDate() + p.taghvim();
@@ -239,7 +239,7 @@ namespace SodorFactor
 
         private void Main_Frm_Shown(object sender, EventArgs e)
         {
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + @"\BackImage.png");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BackImage.png"));
         }
 
         private void BtnFactor_Type_Click(object sender, EventArgs e)

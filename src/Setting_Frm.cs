@@ -826,9 +826,9 @@ namespace SodorFactor
                 return;
             }
 
-            // A fixed file name is appended to the chosen folder. For example, D:\Backups becomes
+            // A fixed file name is put in the chosen folder. For example, D:\Backups becomes
             // D:\Backups\SodorFactor.bak.
-            txt_backup.Text = dlg.SelectedPath + "\\SodorFactor.bak";            
+            txt_backup.Text = System.IO.Path.Combine(dlg.SelectedPath, "SodorFactor.bak");
         }
     }
 }

@@ -134,16 +134,19 @@ namespace SodorFactor.Tests
             return main.MdiChildren.OfType<T>().Last();
         }
 
-        /// <summary>Runs act; every form that opens meanwhile is handed once to onForm.</summary>
+        /// <summary>Runs act; every form that opens meanwhile is handed once to onForm, from the
+        /// message loop, so that onForm may itself open a dialog.</summary>
         public static void While(Action act, Action<Form> onForm)
         {
+            // Main_Frm's close calls Application.Exit, whose quit message would end the next loop.
+            Application.DoEvents();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.Visible && seen.Add(f))
-                        onForm(f);
+                        f.BeginInvoke((Action)(() => onForm(f)));
             };
             timer.Start();
             try

@@ -130,41 +130,30 @@ namespace SodorFactor
         }
         public void Count_MonthDay()
         {
-        // Only days below the month-length bound set multiday. On any other day multiday keeps the
-        // value left by the week calculation.
-        if (month >= 1 && month <= 6 && day < 31)
-        multiday = today - 31 - 69;
-        else if (month >= 7 && month <= 11 && day < 30)
-        multiday = today - 30 - 70;
-        else if (month == 12 && day < 29)
-        multiday = today - 29 - 71;
+        // The month's range starts on the same day of the month before, which in month 1 is in
+        // month 12 of the year before: 50631 gives 50531, 50115 gives 41215.
+        multiday = month == 1 ? today - 8900 : today - 100;
         Search_Count(multiday, today);
         lbl_count3.Text = dt.Rows.Count.ToString();
         }
         public void Price_MonthDay()
         {
-        // These bounds differ from Count_MonthDay, so the count and the sum can cover different
-        // ranges on the same day.
-        if (month >= 1 && month <= 6 && day < 31)
-        multiday = today - 31 - 69;
-        else if (month >= 7 && month <= 11 && day < 31)
-        multiday = today - 30 - 70;
-        else if (month == 12 && day < 31)
-        multiday = today - 29 - 71;
+        // The same range as Count_MonthDay.
+        multiday = month == 1 ? today - 8900 : today - 100;
         Search_Sum(multiday, today);
         txt_sumprice3.Text = dt.Rows[0][0].ToString();
         }
         public void Count_yearDay()
         {
-        // Drops one from the first two digits and keeps the rest, e.g. 990410 gives 980410. This
-        // assumes a six-digit today, and a five-digit value splits differently.
-        multiday = Convert.ToInt32((Convert.ToInt32(today.ToString().Substring(0, 2)) - 1) + today.ToString().Substring(2));
+        // The same day a year before: one less in the year digits, e.g. 990410 gives 980410 and
+        // 50922 gives 40922.
+        multiday = today - 10000;
         Search_Count(multiday, today);
         lbl_count4.Text = dt.Rows.Count.ToString();
         }
         public void Price_YearDay()
         {
-        multiday = Convert.ToInt32((Convert.ToInt32(today.ToString().Substring(0, 2)) - 1) + today.ToString().Substring(2));
+        multiday = today - 10000;
         Search_Sum(multiday, today);
         txt_sumprice4.Text = dt.Rows[0][0].ToString();
         }

@@ -111,22 +111,15 @@ namespace SodorFactor
 
         public void Price_MonthDay()
         {
-            // Only days below 31 are handled, so day 31 leaves multiday unchanged. For example
-            // 20515 - 31 - 69 = 20415.
-            if ((month >= 1 && month <= 6) && day < 31)
-                multiday = today - 31 - 69;
-            else if ((month >= 7 && month <= 11) && day < 31)
-                multiday = today - 30 - 70;
-            else if ((month == 12) && day < 31)
-                multiday = today - 29 - 71;
+            // The same day of the month before, in month 1 in month 12 of the year before. For
+            // example 20515 - 100 = 20415, and 20115 - 8900 = 11215.
+            multiday = month == 1 ? today - 8900 : today - 100;
             Search_Sum(multiday, today);
         }
         public void Price_YearDay()
         {
-            // Decrements the two-digit year and keeps month and day: 20509 gives 2 - 1 = 1, then
-            // "1" + "0509" = 10509. This depends on today having six digits, which means the year
-            // part of yyMMdd must be at least 10.
-            multiday = Convert.ToInt32(Convert.ToInt32(today.ToString().Substring(0, 2)) - 1 + today.ToString().Substring(2));
+            // The same day a year before: 20509 gives 10509.
+            multiday = today - 10000;
             Search_Sum(multiday, today);
         }
 

@@ -44,9 +44,9 @@ namespace SodorFactor
             else if (com_search.SelectedIndex == 0)
             {
                 // The dates are passed as the masked text, in ####/##/## form, without any parsing
-                // here.
-                frm.sdate = txt_date1.Text;
-                frm.edate = txt_date2.Text;
+                // here: txt_date2 stands beside "از تاریخ" (from), txt_date1 beside "تا تاریخ" (to).
+                frm.sdate = txt_date2.Text;
+                frm.edate = txt_date1.Text;
                 sh_index = 4;
             }
             else if (com_search.SelectedIndex == 5)

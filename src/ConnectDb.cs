@@ -12,7 +12,8 @@ namespace SodorFactor
     /// </summary>
     public class ConnectDb
     {
-        NpgsqlConnection con = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SodorFactor"].ConnectionString);
+        static readonly string connection = ConfigurationManager.ConnectionStrings["SodorFactor"].ConnectionString;
+        NpgsqlConnection con = new NpgsqlConnection(connection);
 
         public void connect()
         {
@@ -51,7 +52,8 @@ namespace SodorFactor
         /// </summary>
         public Process tool(string program, string arguments)
         {
-            NpgsqlConnectionStringBuilder cs = new NpgsqlConnectionStringBuilder(con.ConnectionString);
+            // Not con.ConnectionString: an opened connection no longer holds its password.
+            NpgsqlConnectionStringBuilder cs = new NpgsqlConnectionStringBuilder(connection);
             ProcessStartInfo start = new ProcessStartInfo(program, "-h \"" + cs.Host + "\" -p " + cs.Port + " -U \"" + cs.Username + "\" -d \"" + cs.Database + "\" " + arguments);
             start.UseShellExecute = false;
             start.RedirectStandardError = true;

@@ -170,7 +170,7 @@ namespace SodorFactor.Tests
         }
 
         /// <summary>Runs act, answering each message box with the button of that text ("OK", "Yes",
-        /// "No"); returns the messages in order.</summary>
+        /// "No"), or its only one; returns the messages in order.</summary>
         public static List<string> Answer(string button, Action act)
         {
             List<string> texts = new List<string>();
@@ -179,7 +179,7 @@ namespace SodorFactor.Tests
                 if (!IsMessage(f))
                     return;
                 texts.Add(MessageText(f));
-                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                f.Controls.OfType<Button>().OrderBy(b => b.Text == button ? 0 : 1).First().PerformClick();
             });
             return texts;
         }

@@ -71,7 +71,7 @@ namespace SodorFactor
             dbs.connect();
             dt = dbs.select("Select * From Setting");
             dbs.disconnect();
-            dump = dbs.tool("pg_dump", "--clean --if-exists --no-owner -f \"" + dt.Rows[0][16] + "\"");
+            dump = dbs.backup(dt.Rows[0][16].ToString());
             timer1.Start();
         }
 

@@ -96,7 +96,7 @@ namespace SodorFactor
                 MessageBox.Show("لطفا مسیر فایل نسخه پشتیبان را انتخاب کنید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            Process dump = dbs.tool("pg_dump", "--clean --if-exists --no-owner -f \"" + txt_path.Text + "\"");
+            Process dump = dbs.backup(txt_path.Text);
             string error = dump.StandardError.ReadToEnd();
             dump.WaitForExit();
             if (dump.ExitCode == 0)

@@ -47,10 +47,27 @@ namespace SodorFactor
         }
 
         /// <summary>
-        /// Starts PostgreSQL's pg_dump or psql on this connection's database, with its password in
-        /// the environment; Backup_Frm, BackupProgress_Frm and Restore_Frm wait for it to end.
+        /// Starts pg_dump writing the whole database to path, as statements that first drop what
+        /// they create; Backup_Frm and BackupProgress_Frm wait for it to end.
         /// </summary>
-        public Process tool(string program, string arguments)
+        public Process backup(string path)
+        {
+            return tool("pg_dump", "--clean --if-exists --no-owner -f \"" + path + "\"");
+        }
+
+        /// <summary>
+        /// Starts psql running a file of backup(), which Restore_Frm waits for.
+        /// </summary>
+        public Process restore(string path)
+        {
+            return tool("psql", "-q -v ON_ERROR_STOP=1 -f \"" + path + "\"");
+        }
+
+        /// <summary>
+        /// Starts PostgreSQL's pg_dump or psql on this connection's database, with its password in
+        /// the environment.
+        /// </summary>
+        Process tool(string program, string arguments)
         {
             // Not con.ConnectionString: an opened connection no longer holds its password.
             NpgsqlConnectionStringBuilder cs = new NpgsqlConnectionStringBuilder(connection);

@@ -86,7 +86,7 @@ namespace SodorFactor
             }
             if (MessageBox.Show("آیا مطمئن به برگرداندن نسخه پشتیبان می باشید؟ اطلاعات فعلی جایگزین می شود", "هشدار", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != System.Windows.Forms.DialogResult.Yes)
                 return;
-            Process psql = dbs.tool("psql", "-q -v ON_ERROR_STOP=1 -f \"" + txt_path.Text + "\"");
+            Process psql = dbs.restore(txt_path.Text);
             string error = psql.StandardError.ReadToEnd();
             psql.WaitForExit();
             if (psql.ExitCode == 0)

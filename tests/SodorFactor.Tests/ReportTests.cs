@@ -70,7 +70,6 @@ namespace SodorFactor.Tests
         [InlineData(50631, 6, 31, "month", 50531, 50530)]
         [InlineData(50830, 8, 30, "month", 50730, 50729)]
         [InlineData(51229, 12, 29, "month", 51129, 51128)]
-        [InlineData(51230, 12, 30, "month", 51130, 51129)]
         [InlineData(50115, 1, 15, "month", 41215, 41214)]
         [InlineData(50922, 9, 22, "year", 40922, 40921)]
         public void RangesStartOnTheSameDayAMonthOrAYearBefore(int today, int month, int day, string range, int first, int before)

@@ -94,20 +94,22 @@ namespace SodorFactor
         }
         public void Count_WeekDay()
         {
-        // After day 7 the week starts at today - 7, e.g. 990410 gives 990403. On days 1 to 7 a
-        // further fixed amount, chosen by month range, is also subtracted.
+        // After day 7 the week starts at today - 7, e.g. 990410 gives 990403. On days 1 to 7 it
+        // starts in the month before, so 100 less that month's length is also subtracted (69 after
+        // a 31-day month, 70 after a 30-day one): 50703 gives 50627. In month 1 it starts in
+        // month 12 (29 days) of the year before: 50103 gives 41225.
         if (month >= 1 && month <= 6 && day > 7)
          multiday = today - 7;
         else if (month >= 1 && month <= 6 && day < 8)
-        multiday = today - 7 - 69;
+        multiday = month == 1 ? today - 8878 : today - 7 - 69;
         else if (month >= 7 && month <= 11 && day > 7)
         multiday = today - 7;
         else if (month >= 7 && month <= 11 && day < 8)
-        multiday = today - 7 - 70;
+        multiday = today - 7 - (month == 7 ? 69 : 70);
         else if (month == 12 && day > 7)
         multiday = today - 7;
         else if (month == 12 && day < 8)
-        multiday = today - 7 - 71;
+        multiday = today - 7 - 70;
         Search_Count(multiday, today);
         lbl_count2.Text = dt.Rows.Count.ToString();
         }
@@ -116,15 +118,15 @@ namespace SodorFactor
         if (month >= 1 && month <= 6 && day > 7)
          multiday = today - 7;
         else if (month >= 1 && month <= 6 && day < 8)
-        multiday = today - 7 - 69;
+        multiday = month == 1 ? today - 8878 : today - 7 - 69;
         else if (month >= 7 && month <= 11 && day > 7)
         multiday = today - 7;
         else if (month >= 7 && month <= 11 && day < 8)
-        multiday = today - 7 - 70;
+        multiday = today - 7 - (month == 7 ? 69 : 70);
         else if (month == 12 && day > 7)
         multiday = today - 7;
         else if (month == 12 && day < 8)
-        multiday = today - 7 - 71;
+        multiday = today - 7 - 70;
         Search_Sum(multiday, today);
         txt_sumprice2.Text = dt.Rows[0][0].ToString();
         }

@@ -91,21 +91,22 @@ namespace SodorFactor
         public void Price_WeekDay()
         {
             // Subtracting 7 from yyMMdd only stays a valid date inside a month. Early in a month
-            // the extra 69, 70 or 71 is subtracted to move into the previous month's number range,
-            // for example 20503 - 7 - 69 = 20427. When no branch matches, multiday keeps its
-            // previous value.
+            // 100 less the previous month's length (69 after 31 days, 70 after 30) is also
+            // subtracted, for example 20503 - 7 - 69 = 20427; in month 1 the range starts in month
+            // 12 (29 days) of the year before: 20103 gives 11225. When no branch matches, multiday
+            // keeps its previous value.
             if ((month >= 1 && month <= 6) && day > 7)
                 multiday = today - 7;
             else if ((month >= 1 && month <= 6) && day < 8)
-                multiday = today - 7 - 69;
+                multiday = month == 1 ? today - 8878 : today - 7 - 69;
             else if ((month >= 7 && month <= 11) && day > 7)
                 multiday = today - 7;
             else if ((month >= 7 && month <= 11) && day < 8)
-                multiday = today - 7 - 70;
+                multiday = today - 7 - (month == 7 ? 69 : 70);
             else if ((month == 12) && day > 7)
                 multiday = today - 7;
             else if ((month == 12) && day < 8)
-                multiday = today - 7 - 71;
+                multiday = today - 7 - 70;
             Search_Sum(multiday, today);
         }
 

@@ -64,15 +64,19 @@ namespace SodorFactor.Tests
             main.Close();
         }
 
-        /// <summary>On the given day (today as yyMMdd, with its month and day), the month's and the
-        /// year's range start on the same day a month or a year before, in the panel and the report.</summary>
+        /// <summary>On the given day (today as yyMMdd, with its month and day), the week's range starts
+        /// 7 days before, and the month's and the year's on the same day a month or a year before, in
+        /// the panel and the report.</summary>
         [Theory]
+        [InlineData(50103, 1, 3, "week", 41225, 41224)]
+        [InlineData(50703, 7, 3, "week", 50627, 50626)]
+        [InlineData(51203, 12, 3, "week", 51126, 51125)]
         [InlineData(50631, 6, 31, "month", 50531, 50530)]
         [InlineData(50830, 8, 30, "month", 50730, 50729)]
         [InlineData(51229, 12, 29, "month", 51129, 51128)]
         [InlineData(50115, 1, 15, "month", 41215, 41214)]
         [InlineData(50922, 9, 22, "year", 40922, 40921)]
-        public void RangesStartOnTheSameDayAMonthOrAYearBefore(int today, int month, int day, string range, int first, int before)
+        public void RangesStartAWeekAMonthOrAYearBefore(int today, int month, int day, string range, int first, int before)
         {
             int cala = Db.Cala("قند", "خوراکی", 1);
             Db.Invoice(1, "", first, cala, 1111);
@@ -87,7 +91,13 @@ namespace SodorFactor.Tests
                 // What the week's range leaves behind.
                 frm.multiday = today;
             }
-            if (range == "month")
+            if (range == "week")
+            {
+                main.Count_WeekDay();
+                main.Price_WeekDay();
+                report.Price_WeekDay();
+            }
+            else if (range == "month")
             {
                 main.Count_MonthDay();
                 main.Price_MonthDay();
@@ -99,8 +109,8 @@ namespace SodorFactor.Tests
                 main.Price_YearDay();
                 report.Price_YearDay();
             }
-            string[] panel = { "lbl_count3", "txt_sumprice3", "lbl_count4", "txt_sumprice4" };
-            int at = range == "month" ? 0 : 2;
+            string[] panel = { "lbl_count2", "txt_sumprice2", "lbl_count3", "txt_sumprice3", "lbl_count4", "txt_sumprice4" };
+            int at = 2 * Array.IndexOf(new[] { "week", "month", "year" }, range);
             Assert.Equal("1", main.Controls.Find(panel[at], true).Single().Text);
             Assert.Equal("1,111", main.Controls.Find(panel[at + 1], true).Single().Text);
             Assert.Equal("1111", Amounts(Ui.Find<TextBox>(report, "crystalReportViewer1").Text));

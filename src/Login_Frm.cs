@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Npgsql;
@@ -7,7 +8,7 @@ using Npgsql;
 namespace SodorFactor
 {
     /// <summary>
-    /// Asks for a user of User_Frm and opens a new main window with the user's name and type; the
+    /// Asks for a user of User_Frm and opens the main window with the user's name and type; the
     /// start opens it when Setting's chk_login is set, and BtnLock shows it again.
     /// </summary>
     public class Login_Frm : OfficeForm
@@ -92,7 +93,8 @@ namespace SodorFactor
                 MessageBox.Show("نام کاربری یا کلمه عبور اشتباه می باشد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            Main_Frm frm = new Main_Frm();
+            // After BtnLock the locked main window is still open, hidden: show it again.
+            Main_Frm frm = Application.OpenForms.OfType<Main_Frm>().FirstOrDefault() ?? new Main_Frm();
             frm.lbl_username.Text = dt.Rows[0]["username"].ToString();
             frm.lbl_usertype.Text = dt.Rows[0]["user_type"].ToString();
             frm.Show();

@@ -38,8 +38,11 @@ namespace SodorFactor.Tests
         public void LoginRefusesAWrongPasswordAndOpensTheMainWindowForTheRightOne()
         {
             Db.Exec("UPDATE Setting SET chk_login = true");
+            Db.Exec("INSERT INTO Users (username, password, user_type) VALUES ('ali', '1234', 'کاربر')");
             List<string> messages = new List<string>();
             List<Main_Frm> mains = new List<Main_Frm>();
+            List<Main_Frm> afterLock = null;
+            string shown = null;
             Start(f =>
             {
                 if (Ui.IsMessage(f))
@@ -63,15 +66,17 @@ namespace SodorFactor.Tests
                     Assert.False(f.Visible);
                 }
                 else if (f is Login_Frm)
-                    LogIn(f, "admin", "admin");
-                else if (f is Main_Frm)
                 {
-                    mains.Add((Main_Frm)f);
-                    f.Close();
+                    // The login after a lock shows the locked main window again, with the new user.
+                    LogIn(f, "ali", "1234");
+                    afterLock = Application.OpenForms.OfType<Main_Frm>().ToList();
+                    shown = afterLock.Last().Visible + " " + afterLock.Last().lbl_username.Text + " " + afterLock.Last().lbl_usertype.Text;
+                    afterLock.Last().Close();
                 }
             });
             Assert.Equal(new[] { "نام کاربری یا کلمه عبور اشتباه می باشد", "نام کاربری یا کلمه عبور اشتباه می باشد" }, messages);
-            Assert.Equal(2, mains.Count);
+            Assert.Equal(mains, afterLock);
+            Assert.Equal("True ali کاربر", shown);
         }
     }
 }

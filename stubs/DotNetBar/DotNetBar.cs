@@ -1,7 +1,8 @@
 // Stand-in for DevComponents DotNetBar, which no registry serves: plain Windows Forms controls
 // beneath, with only the members that SodorFactor calls. The ribbon is a tab strip that shows each
-// tab's panel, each RibbonBar shows its ButtonItems as buttons and the ApplicationButton opens a
-// menu of its SubItems. Style-only properties just hold their values.
+// tab's panel, each RibbonBar shows its ButtonItems as buttons in one row, the ApplicationButton
+// opens a menu of its SubItems and the ribbon's TitleText is the form's title. Style-only
+// properties just hold their values.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -48,6 +49,15 @@ namespace DevComponents.DotNetBar
     public class RibbonForm : Form
     {
         public bool BackgroundImageUnderCaption { get; set; }
+
+        /// <summary>The ribbon draws the caption: its TitleText stands in place of the form's Text.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (Control control in Controls)
+                if (control is RibbonControl && !string.IsNullOrEmpty(((RibbonControl)control).TitleText))
+                    Text = ((RibbonControl)control).TitleText;
+            base.OnLoad(e);
+        }
     }
 
     public class LabelX : Label
@@ -189,7 +199,8 @@ namespace DevComponents.DotNetBar
 
         internal Button CreateButton()
         {
-            Button button = new Button { AutoSize = true, FlatStyle = FlatStyle.Flat, Image = image, TextImageRelation = TextImageRelation.ImageAboveText };
+            // As wide as its image and text, so that a " " item is a narrow spacer.
+            Button button = new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlatStyle = FlatStyle.Flat, Image = image, TextImageRelation = TextImageRelation.ImageAboveText };
             button.FlatAppearance.BorderSize = 0;
             Show(button);
             return button;
@@ -271,6 +282,8 @@ namespace DevComponents.DotNetBar
     {
         public RibbonBar()
         {
+            // A bar's items stand in one row.
+            WrapContents = false;
             Items.Changed = delegate
             {
                 Controls.Clear();
@@ -317,7 +330,8 @@ namespace DevComponents.DotNetBar
                     {
                         RibbonTabItem tab = (RibbonTabItem)item;
                         tab.Ribbon = this;
-                        Button button = new Button { AutoSize = true, FlatStyle = FlatStyle.Flat };
+                        // As wide as its image and text, so that a " " item is a narrow spacer.
+            Button button = new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlatStyle = FlatStyle.Flat };
                         tab.Show(button);
                         tab.Click += delegate { tab.Checked = true; };
                         strip.Controls.Add(button);

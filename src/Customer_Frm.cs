@@ -284,6 +284,9 @@ namespace SodorFactor
                 return;
             }
             dbs.connect();
+            // Another invoice form may have saved since this one took its number: take the next free one now.
+            sh_factor = Convert.ToInt32(dbs.select("Select Coalesce(Max(sh_factor), 0) + 1 From Factor").Rows[0][0]);
+            txt_sh_factor.Text = sh_factor.ToString();
             dbs.docommand("Insert Into Factor (sh_factor, customer, factor_type, date_factor, date_num) Values(@sh_factor, @customer, @factor_type, @date_factor, @date_num)",
                 new NpgsqlParameter("sh_factor", sh_factor), new NpgsqlParameter("customer", txt_customer.Text), new NpgsqlParameter("factor_type", com_type.Text),
                 new NpgsqlParameter("date_factor", txt_date.Text), new NpgsqlParameter("date_num", date_num));
@@ -326,6 +329,9 @@ namespace SodorFactor
         {
             SettingPrint_Frm frm = new SettingPrint_Frm();
             frm.ShowDialog();
+            // Disposed here, not finalized later on another thread, where Mono lays it out again
+            // with a font that may already be finalized and the program ends.
+            frm.Dispose();
         }
     }
 }

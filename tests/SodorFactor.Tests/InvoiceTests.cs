@@ -89,7 +89,30 @@ namespace SodorFactor.Tests
             Assert.Equal(preview.Replace("\r", ""), printed.Replace("\r", ""));
             main.Close();
         }
-    
+
+        [Fact]
+        public void TwoInvoiceFormsSaveUnderTheNextFreeNumberEach()
+        {
+            Main_Frm main = Ui.Main();
+            Customer_Frm first = Open(main), second = Open(main);
+            Assert.Equal("1", Ui.Find<TextBox>(second, "txt_sh_factor").Text);
+            Line(first, 0, "1");
+            Line(second, 1, "1");
+            Ui.Answer("OK", () => Ui.Click(first, "BtnSave"));
+            string shown = null;
+            Ui.While(() => Ui.Click(second, "BtnSave"), f =>
+            {
+                shown = Ui.Find<TextBox>(second, "txt_sh_factor").Text;
+                f.Controls.OfType<Button>().First().PerformClick();
+            });
+            Assert.Equal("2", shown);
+            Assert.Equal("1:1500 2:4000", Db.Value("SELECT string_agg(f.sh_factor || ':' || d.price_result, ' ' ORDER BY f.sh_factor) FROM Factor f JOIN Factor_Detail d ON d.sh_factor = f.sh_factor"));
+            string printed = Ui.Printed(() => Ui.Click(second, "BtnPrint"));
+            Assert.Contains("4000", printed);
+            Assert.DoesNotContain("1500", printed);
+            main.Close();
+        }
+
         [Fact]
         public void Setting24ChoosesTheA5OrTheReceiptLayoutWithItsTextObjects()
         {

@@ -330,8 +330,7 @@ namespace DevComponents.DotNetBar
                     {
                         RibbonTabItem tab = (RibbonTabItem)item;
                         tab.Ribbon = this;
-                        // As wide as its image and text, so that a " " item is a narrow spacer.
-            Button button = new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlatStyle = FlatStyle.Flat };
+                        Button button = new Button { AutoSize = true, FlatStyle = FlatStyle.Flat };
                         tab.Show(button);
                         tab.Click += delegate { tab.Checked = true; };
                         strip.Controls.Add(button);

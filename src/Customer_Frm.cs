@@ -252,13 +252,21 @@ namespace SodorFactor
             main.ShamsiDate();
             txt_date.Text = main.date;
             date_num = main.today;
+            next_sh_factor();
+            txt_customer.Text = null;
+            lines.Rows.Clear();
+            txt_sum.Text = "0";
+        }
+
+        /// <summary>
+        /// Takes and shows the next free invoice number.
+        /// </summary>
+        void next_sh_factor()
+        {
             dbs.connect();
             sh_factor = Convert.ToInt32(dbs.select("Select Coalesce(Max(sh_factor), 0) + 1 From Factor").Rows[0][0]);
             dbs.disconnect();
             txt_sh_factor.Text = sh_factor.ToString();
-            txt_customer.Text = null;
-            lines.Rows.Clear();
-            txt_sum.Text = "0";
         }
 
         private void com_cala_SelectedIndexChanged(object sender, EventArgs e)
@@ -283,10 +291,9 @@ namespace SodorFactor
                 MessageBox.Show("کاربر محترم فاکتور بدون کالا قابل ثبت نمی باشد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            dbs.connect();
             // Another invoice form may have saved since this one took its number: take the next free one now.
-            sh_factor = Convert.ToInt32(dbs.select("Select Coalesce(Max(sh_factor), 0) + 1 From Factor").Rows[0][0]);
-            txt_sh_factor.Text = sh_factor.ToString();
+            next_sh_factor();
+            dbs.connect();
             dbs.docommand("Insert Into Factor (sh_factor, customer, factor_type, date_factor, date_num) Values(@sh_factor, @customer, @factor_type, @date_factor, @date_num)",
                 new NpgsqlParameter("sh_factor", sh_factor), new NpgsqlParameter("customer", txt_customer.Text), new NpgsqlParameter("factor_type", com_type.Text),
                 new NpgsqlParameter("date_factor", txt_date.Text), new NpgsqlParameter("date_num", date_num));

@@ -201,6 +201,7 @@ namespace SodorFactor
             Gridview_Cala.Columns[4].Visible = false;
             txt_cala.Text = null;
             txt_price.Text = null;
+            id = null;
         }
 
         public void enable_btn()

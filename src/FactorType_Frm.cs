@@ -7,7 +7,7 @@ namespace SodorFactor
     {
         /// <summary>
         /// Key of the selected Factor_Type row. Filled from grid column 0 by RowIndex and used by
-        /// edit and delete; it keeps its last value after refresh clears the text box.
+        /// edit and delete; refresh clears it with the text box, so no earlier row is changed.
         /// </summary>
         public string id;
         ConnectDb dbs = new ConnectDb();
@@ -39,6 +39,7 @@ namespace SodorFactor
         public void empty()
         {
             txt_factor.Text = null;
+            id = null;
         }
 
         public void refresh()

@@ -150,6 +150,7 @@ namespace SodorFactor
             Gridview_Group.Columns[1].Width = 360;
             Gridview_Group.Columns[0].Visible = false;
             txt_group.Text = null;
+            id = null;
         }
 
         public void enable_btn()

@@ -197,6 +197,7 @@ namespace SodorFactor
             Gridview_Users.Columns[0].Visible = false;
             txt_username.Text = null;
             txt_password.Text = null;
+            id = null;
         }
 
         public void enable_btn()

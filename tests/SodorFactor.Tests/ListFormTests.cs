@@ -42,6 +42,9 @@ namespace SodorFactor.Tests
             fill("سه");
             Assert.Equal(new[] { messages[1] }, Ui.Answer("OK", () => Ui.Click(frm, "BtnEdit")));
             Assert.Equal(edited, Column(rows, 1));
+            // The refresh after the edit leaves no row chosen, so Delete removes none.
+            Ui.Answer("Yes", () => Ui.Click(frm, "BtnDelete"));
+            Assert.Equal(edited, Column(rows, 1));
 
             Ui.ClickRow(rows, Row(rows, "دو"));
             Ui.Answer("No", () => Ui.Click(frm, "BtnDelete"));
@@ -58,9 +61,14 @@ namespace SodorFactor.Tests
             Main_Frm main = Ui.Main();
             Ui.Ribbon(main, null, "BtnFactor_Type");
             FactorType_Frm frm = Ui.Child<FactorType_Frm>(main);
-            AddEditDelete(frm, "Gridview_Group", n => Ui.Find<TextBox>(frm, "txt_factor").Text = n,
+            DataGridView rows = AddEditDelete(frm, "Gridview_Group", n => Ui.Find<TextBox>(frm, "txt_factor").Text = n,
                 new[] { "عملیات ثبت اطلاعات گروه کالا با موفقیت انجام شد", "عملیات ویرایش اطلاعات گروه کالا با موفقیت انجام شد", "آیا مطمئن به حذف اطلاعات گروه کالا مورد نظر می باشد" },
                 new string[0], new[] { "دو", "سه" });
+            // A second Edit after the refresh renames no row to the emptied text.
+            Ui.ClickRow(rows, Row(rows, "سه"));
+            Ui.Answer("OK", () => Ui.Click(frm, "BtnEdit"));
+            Ui.Answer("OK", () => Ui.Click(frm, "BtnEdit"));
+            Assert.Equal(new[] { "سه" }, Column(rows, 1));
             Assert.Equal(1L, Db.Value("SELECT count(*) FROM Factor_Type WHERE factor_name = 'سه' AND ID <> factor_name"));
 
             Ui.Click(frm, "BtnNew");

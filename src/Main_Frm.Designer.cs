@@ -828,7 +828,7 @@ namespace SodorFactor
             new AnalogClock.Symbol(150F, "10", new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold), System.Drawing.Color.Blue, new System.Drawing.Point(1, 1), 10, true, true, AnalogClock.SymbolStyle.Numeric, 67F, 0.82F, System.Drawing.Text.TextRenderingHint.SystemDefault),
             new AnalogClock.Symbol(120F, "11", new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold), System.Drawing.Color.Blue, new System.Drawing.Point(1, 1), 11, true, true, AnalogClock.SymbolStyle.Numeric, 67F, 0.82F, System.Drawing.Text.TextRenderingHint.SystemDefault)};
             this.clock1.TabIndex = 85;
-            this.clock1.UtcOffset = System.TimeSpan.Parse("16:31:00");
+            this.clock1.UtcOffset = System.TimeZoneInfo.Local.GetUtcOffset(System.DateTime.Now);
             // 
             // Btn_Hide
             // 

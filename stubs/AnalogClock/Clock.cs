@@ -1,5 +1,5 @@
 // Stand-in for the AnalogClock control, which no registry serves: a control that draws a clock face
-// with its markers and numbers, and the hands at the current time, once a second.
+// with its markers and numbers, and the hands at the current time of its UtcOffset, once a second.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -129,7 +129,7 @@ namespace AnalogClock
                         PointF p = At(symbol.Angle, radius * symbol.RelativeRadius);
                         g.DrawString(symbol.Text, symbol.Font, brush, p.X - size.Width / 2, p.Y - size.Height / 2);
                     }
-            DateTime now = DateTime.Now;
+            DateTime now = DateTime.UtcNow + UtcOffset;
             DrawHand(g, HourHand, 90 - (now.Hour % 12 + now.Minute / 60F) * 30, radius);
             DrawHand(g, MinuteHand, 90 - (now.Minute + now.Second / 60F) * 6, radius);
             DrawHand(g, SecondHand, 90 - now.Second * 6, radius);

@@ -83,7 +83,7 @@ namespace SodorFactor.Tests
         }
 
         [Fact]
-        public void DateLineShowsThePersianAndTheGregorianDay()
+        public void DateLineShowsThePersianAndTheGregorianDayAndTheClockTheLocalTime()
         {
             persianDate p = new persianDate(new DateTime(2026, 12, 13));
             Assert.Equal("یکشنبه 22 آذر 1405", p.CompletePrsDate());
@@ -92,6 +92,7 @@ namespace SodorFactor.Tests
             Main_Frm main = Ui.Main();
             persianDate now = new persianDate(DateTime.Now);
             Assert.Equal(now.CompletePrsDate() + now.taghvim(), main.Controls.Find("lbl_date", true).Single().Text);
+            Assert.Equal(TimeZoneInfo.Local.GetUtcOffset(DateTime.Now), ((AnalogClock.Clock)main.Controls.Find("clock1", true).Single()).UtcOffset);
             main.Close();
         }
     }

@@ -88,7 +88,7 @@ namespace SodorFactor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فاکتور - A4";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.ReportFactorA4_Frm_Load);
+            this.Load += new System.EventHandler(this.ReportFactorPrint_Frm_Load);
             this.ResumeLayout(false);
 
         }
@@ -129,7 +129,7 @@ namespace SodorFactor
             InitializeComponent();
         }
 
-        private void ReportFactorA4_Frm_Load(object sender, EventArgs e)
+        private void ReportFactorPrint_Frm_Load(object sender, EventArgs e)
         {
             SetID();
 

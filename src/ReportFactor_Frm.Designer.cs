@@ -68,7 +68,7 @@ namespace SodorFactor {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "گزارش فاکتورها";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.ReportFactorA4_Frm_Load);
+            this.Load += new System.EventHandler(this.ReportFactor_Frm_Load);
             this.ResumeLayout(false);
 
         }

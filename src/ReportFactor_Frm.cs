@@ -128,7 +128,7 @@ namespace SodorFactor
         /// sh_index picks the filter: 0 today, 1 week, 2 month, 3 year, 4 the sdate..edate range on
         /// date_factor, 5 product group, 6 product name. Any other value gives no data source.
         /// </summary>
-        private void ReportFactorA4_Frm_Load(object sender, EventArgs e)
+        private void ReportFactor_Frm_Load(object sender, EventArgs e)
         {
             TextObject txt;
             DataTable ds = new DataTable();

@@ -26,7 +26,7 @@ namespace SodorFactor {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.Gridview_Group = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.Gridview_FactorType = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.txt_factor = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.BtnCancel = new DevComponents.DotNetBar.ButtonX();
@@ -34,15 +34,15 @@ namespace SodorFactor {
             this.BtnEdit = new DevComponents.DotNetBar.ButtonX();
             this.BtnSave = new DevComponents.DotNetBar.ButtonX();
             this.BtnNew = new DevComponents.DotNetBar.ButtonX();
-            ((System.ComponentModel.ISupportInitialize)(this.Gridview_Group)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Gridview_FactorType)).BeginInit();
             this.SuspendLayout();
             // 
-            // Gridview_Group
+            // Gridview_FactorType
             // 
-            this.Gridview_Group.AllowUserToAddRows = false;
-            this.Gridview_Group.AllowUserToDeleteRows = false;
-            this.Gridview_Group.AllowUserToResizeColumns = false;
-            this.Gridview_Group.AllowUserToResizeRows = false;
+            this.Gridview_FactorType.AllowUserToAddRows = false;
+            this.Gridview_FactorType.AllowUserToDeleteRows = false;
+            this.Gridview_FactorType.AllowUserToResizeColumns = false;
+            this.Gridview_FactorType.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -50,8 +50,8 @@ namespace SodorFactor {
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.Gridview_Group.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.Gridview_Group.ColumnHeadersHeight = 30;
+            this.Gridview_FactorType.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.Gridview_FactorType.ColumnHeadersHeight = 30;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -59,12 +59,12 @@ namespace SodorFactor {
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.Gridview_Group.DefaultCellStyle = dataGridViewCellStyle2;
-            this.Gridview_Group.EnableHeadersVisualStyles = false;
-            this.Gridview_Group.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(170)))), ((int)(((byte)(170)))), ((int)(((byte)(170)))));
-            this.Gridview_Group.Location = new System.Drawing.Point(4, 8);
-            this.Gridview_Group.Name = "Gridview_Group";
-            this.Gridview_Group.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Gridview_FactorType.DefaultCellStyle = dataGridViewCellStyle2;
+            this.Gridview_FactorType.EnableHeadersVisualStyles = false;
+            this.Gridview_FactorType.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(170)))), ((int)(((byte)(170)))), ((int)(((byte)(170)))));
+            this.Gridview_FactorType.Location = new System.Drawing.Point(4, 8);
+            this.Gridview_FactorType.Name = "Gridview_FactorType";
+            this.Gridview_FactorType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -72,13 +72,13 @@ namespace SodorFactor {
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.Gridview_Group.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
-            this.Gridview_Group.RowTemplate.Height = 25;
-            this.Gridview_Group.Size = new System.Drawing.Size(404, 232);
-            this.Gridview_Group.TabIndex = 0;
-            this.Gridview_Group.Click += new System.EventHandler(this.Gridview_Group_Click);
-            this.Gridview_Group.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Gridview_Group_KeyDown);
-            this.Gridview_Group.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Gridview_Group_KeyUp);
+            this.Gridview_FactorType.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.Gridview_FactorType.RowTemplate.Height = 25;
+            this.Gridview_FactorType.Size = new System.Drawing.Size(404, 232);
+            this.Gridview_FactorType.TabIndex = 0;
+            this.Gridview_FactorType.Click += new System.EventHandler(this.Gridview_FactorType_Click);
+            this.Gridview_FactorType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Gridview_FactorType_KeyDown);
+            this.Gridview_FactorType.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Gridview_FactorType_KeyUp);
             // 
             // txt_factor
             // 
@@ -197,7 +197,7 @@ namespace SodorFactor {
             this.Controls.Add(this.labelX1);
             this.Controls.Add(this.BtnNew);
             this.Controls.Add(this.txt_factor);
-            this.Controls.Add(this.Gridview_Group);
+            this.Controls.Add(this.Gridview_FactorType);
             this.DoubleBuffered = true;
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -205,15 +205,15 @@ namespace SodorFactor {
             this.Name = "FactorType_Frm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فرم تعریف انواع فاکتور";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.Gridview_Group)).EndInit();
+            this.Load += new System.EventHandler(this.FactorType_Frm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.Gridview_FactorType)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private DevComponents.DotNetBar.Controls.DataGridViewX Gridview_Group;
+        private DevComponents.DotNetBar.Controls.DataGridViewX Gridview_FactorType;
         private DevComponents.DotNetBar.Controls.TextBoxX txt_factor;
         private DevComponents.DotNetBar.ButtonX BtnNew;
         private DevComponents.DotNetBar.LabelX labelX1;

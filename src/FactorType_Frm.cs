@@ -32,8 +32,8 @@ namespace SodorFactor
         /// </summary>
         public void RowIndex()
         {
-            id = Gridview_Group[0, Gridview_Group.CurrentRow.Index].Value.ToString();
-            txt_factor.Text = Gridview_Group[1, Gridview_Group.CurrentRow.Index].Value.ToString();
+            id = Gridview_FactorType[0, Gridview_FactorType.CurrentRow.Index].Value.ToString();
+            txt_factor.Text = Gridview_FactorType[1, Gridview_FactorType.CurrentRow.Index].Value.ToString();
         }
 
         public void empty()
@@ -47,11 +47,11 @@ namespace SodorFactor
             dbs.connect();
             // Rebinding regenerates the columns, so the header, width and hidden key column must
             // be set again after every load.
-            Gridview_Group.DataSource = dbs.select("Select * From Factor_Type");
+            Gridview_FactorType.DataSource = dbs.select("Select * From Factor_Type");
             dbs.disconnect();
-            Gridview_Group.Columns[1].HeaderText = "نوع فاکتور";
-            Gridview_Group.Columns[1].Width = 360;
-            Gridview_Group.Columns[0].Visible = false;
+            Gridview_FactorType.Columns[1].HeaderText = "نوع فاکتور";
+            Gridview_FactorType.Columns[1].Width = 360;
+            Gridview_FactorType.Columns[0].Visible = false;
             empty();
         }
 
@@ -72,7 +72,7 @@ namespace SodorFactor
             BtnDelete.Enabled = false;
             BtnCancel.Enabled = true;
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void FactorType_Frm_Load(object sender, EventArgs e)
         {
             refresh();
         }
@@ -133,7 +133,7 @@ namespace SodorFactor
         /// Click, KeyDown and KeyUp all resync the text box, so arrow-key moves update it as well;
         /// errors from an empty grid are ignored.
         /// </summary>
-        private void Gridview_Group_Click(object sender, EventArgs e)
+        private void Gridview_FactorType_Click(object sender, EventArgs e)
         {
             try
             {
@@ -144,7 +144,7 @@ namespace SodorFactor
             }
         }
 
-        private void Gridview_Group_KeyDown(object sender, KeyEventArgs e)
+        private void Gridview_FactorType_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
@@ -155,7 +155,7 @@ namespace SodorFactor
             }
         }
 
-        private void Gridview_Group_KeyUp(object sender, KeyEventArgs e)
+        private void Gridview_FactorType_KeyUp(object sender, KeyEventArgs e)
         {
             try
             {

@@ -61,7 +61,7 @@ namespace SodorFactor.Tests
             Main_Frm main = Ui.Main();
             Ui.Ribbon(main, null, "BtnFactor_Type");
             FactorType_Frm frm = Ui.Child<FactorType_Frm>(main);
-            DataGridView rows = AddEditDelete(frm, "Gridview_Group", n => Ui.Find<TextBox>(frm, "txt_factor").Text = n,
+            DataGridView rows = AddEditDelete(frm, "Gridview_FactorType", n => Ui.Find<TextBox>(frm, "txt_factor").Text = n,
                 new[] { "عملیات ثبت اطلاعات گروه کالا با موفقیت انجام شد", "عملیات ویرایش اطلاعات گروه کالا با موفقیت انجام شد", "آیا مطمئن به حذف اطلاعات گروه کالا مورد نظر می باشد" },
                 new string[0], new[] { "دو", "سه" });
             // A second Edit after the refresh renames no row to the emptied text.

@@ -20,7 +20,7 @@ namespace SodorFactor
             this.RibonMain = new DevComponents.DotNetBar.RibbonControl();
             this.ribbonPanel4 = new DevComponents.DotNetBar.RibbonPanel();
             this.ribbonBar4 = new DevComponents.DotNetBar.RibbonBar();
-            this.buttonItem13 = new DevComponents.DotNetBar.ButtonItem();
+            this.BtnSetting = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem11 = new DevComponents.DotNetBar.ButtonItem();
             this.BtnUsers = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem14 = new DevComponents.DotNetBar.ButtonItem();
@@ -193,7 +193,7 @@ namespace SodorFactor
             this.ribbonBar4.ContainerControlProcessDialogKey = true;
             this.ribbonBar4.Dock = System.Windows.Forms.DockStyle.Left;
             this.ribbonBar4.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.buttonItem13,
+            this.BtnSetting,
             this.buttonItem11,
             this.BtnUsers,
             this.buttonItem14,
@@ -210,14 +210,14 @@ namespace SodorFactor
             this.ribbonBar4.TitleStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.ribbonBar4.TitleStyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             // 
-            // buttonItem13
+            // BtnSetting
             // 
-            this.buttonItem13.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
-            this.buttonItem13.Image = global::SodorFactor.Properties.Resources.setting;
-            this.buttonItem13.Name = "buttonItem13";
-            this.buttonItem13.SubItemsExpandWidth = 14;
-            this.buttonItem13.Text = " تنظیمات نرم افزار";
-            this.buttonItem13.Click += new System.EventHandler(this.buttonItem13_Click);
+            this.BtnSetting.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.BtnSetting.Image = global::SodorFactor.Properties.Resources.setting;
+            this.BtnSetting.Name = "BtnSetting";
+            this.BtnSetting.SubItemsExpandWidth = 14;
+            this.BtnSetting.Text = " تنظیمات نرم افزار";
+            this.BtnSetting.Click += new System.EventHandler(this.BtnSetting_Click);
             // 
             // buttonItem11
             // 
@@ -1369,7 +1369,7 @@ namespace SodorFactor
         private DevComponents.DotNetBar.ButtonItem buttonItem4;
         private DevComponents.DotNetBar.ButtonItem buttonItem5;
         private DevComponents.DotNetBar.RibbonBar ribbonBar4;
-        private DevComponents.DotNetBar.ButtonItem buttonItem13;
+        private DevComponents.DotNetBar.ButtonItem BtnSetting;
         private DevComponents.DotNetBar.ButtonItem buttonItem14;
         private DevComponents.DotNetBar.ButtonItem BtnSell;
         private DevComponents.DotNetBar.ButtonItem BtnUsers;

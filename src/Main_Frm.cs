@@ -331,7 +331,7 @@ namespace SodorFactor
             frm.Show();
         }
 
-        private void buttonItem13_Click(object sender, EventArgs e)
+        private void BtnSetting_Click(object sender, EventArgs e)
         {
             Setting_Frm frm = new Setting_Frm();
             frm.MdiParent=this;

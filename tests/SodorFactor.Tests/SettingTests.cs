@@ -21,7 +21,7 @@ namespace SodorFactor.Tests
         {
             Db.Exec("UPDATE Setting SET hazine_type = 'حمل', title = 'گزارش', backup_path = '/tmp/a.bak', chk_backup = true, chk_amar = false, chk_login = true, title_factor = 'سرتیتر', print_type = 2");
             Main_Frm main = Ui.Main();
-            Ui.Ribbon(main, null, "buttonItem13");
+            Ui.Ribbon(main, null, "BtnSetting");
             Form frm = main.MdiChildren.Single(f => f is Setting_Frm);
             Assert.Equal("حمل", Ui.Find<TextBox>(frm, "txt_hazine").Text);
             Assert.Equal("گزارش", Ui.Find<TextBox>(frm, "txt_title").Text);

@@ -25,13 +25,13 @@ namespace SodorFactor
             this.comboItem6 = new DevComponents.Editors.ComboItem();
             this.comboItem7 = new DevComponents.Editors.ComboItem();
             this.lbl2 = new DevComponents.DotNetBar.LabelX();
-            this.txt_date2 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv();
+            this.txt_sdate = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv();
             this.com_group = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.lbl3 = new DevComponents.DotNetBar.LabelX();
             this.lbl4 = new DevComponents.DotNetBar.LabelX();
             this.txt_cala = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.lbl1 = new DevComponents.DotNetBar.LabelX();
-            this.txt_date1 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv();
+            this.txt_edate = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv();
             this.BtnReport = new DevComponents.DotNetBar.ButtonX();
             this.SuspendLayout();
             // 
@@ -109,21 +109,21 @@ namespace SodorFactor
             this.lbl2.Text = "از تاریخ :";
             this.lbl2.Visible = false;
             // 
-            // txt_date2
+            // txt_sdate
             // 
-            this.txt_date2.BackgroundStyle.Class = "TextBoxBorder";
-            this.txt_date2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txt_date2.ButtonClear.Visible = true;
-            this.txt_date2.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.txt_date2.Location = new System.Drawing.Point(57, 104);
-            this.txt_date2.Mask = "####/##/##";
-            this.txt_date2.Name = "txt_date2";
-            this.txt_date2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.txt_date2.Size = new System.Drawing.Size(102, 27);
-            this.txt_date2.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.txt_date2.TabIndex = 2;
-            this.txt_date2.Text = "";
-            this.txt_date2.Visible = false;
+            this.txt_sdate.BackgroundStyle.Class = "TextBoxBorder";
+            this.txt_sdate.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txt_sdate.ButtonClear.Visible = true;
+            this.txt_sdate.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_sdate.Location = new System.Drawing.Point(57, 104);
+            this.txt_sdate.Mask = "####/##/##";
+            this.txt_sdate.Name = "txt_sdate";
+            this.txt_sdate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txt_sdate.Size = new System.Drawing.Size(102, 27);
+            this.txt_sdate.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.txt_sdate.TabIndex = 2;
+            this.txt_sdate.Text = "";
+            this.txt_sdate.Visible = false;
             // 
             // com_group
             // 
@@ -187,21 +187,21 @@ namespace SodorFactor
             this.lbl1.Text = "تا تاریخ :";
             this.lbl1.Visible = false;
             // 
-            // txt_date1
+            // txt_edate
             // 
-            this.txt_date1.BackgroundStyle.Class = "TextBoxBorder";
-            this.txt_date1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txt_date1.ButtonClear.Visible = true;
-            this.txt_date1.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.txt_date1.Location = new System.Drawing.Point(251, 104);
-            this.txt_date1.Mask = "####/##/##";
-            this.txt_date1.Name = "txt_date1";
-            this.txt_date1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.txt_date1.Size = new System.Drawing.Size(102, 27);
-            this.txt_date1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.txt_date1.TabIndex = 1;
-            this.txt_date1.Text = "";
-            this.txt_date1.Visible = false;
+            this.txt_edate.BackgroundStyle.Class = "TextBoxBorder";
+            this.txt_edate.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txt_edate.ButtonClear.Visible = true;
+            this.txt_edate.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_edate.Location = new System.Drawing.Point(251, 104);
+            this.txt_edate.Mask = "####/##/##";
+            this.txt_edate.Name = "txt_edate";
+            this.txt_edate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txt_edate.Size = new System.Drawing.Size(102, 27);
+            this.txt_edate.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.txt_edate.TabIndex = 1;
+            this.txt_edate.Text = "";
+            this.txt_edate.Visible = false;
             // 
             // BtnReport
             // 
@@ -223,13 +223,13 @@ namespace SodorFactor
             // 
             this.ClientSize = new System.Drawing.Size(463, 243);
             this.Controls.Add(this.lbl1);
-            this.Controls.Add(this.txt_date1);
+            this.Controls.Add(this.txt_edate);
             this.Controls.Add(this.lbl4);
             this.Controls.Add(this.txt_cala);
             this.Controls.Add(this.com_group);
             this.Controls.Add(this.lbl3);
             this.Controls.Add(this.lbl2);
-            this.Controls.Add(this.txt_date2);
+            this.Controls.Add(this.txt_sdate);
             this.Controls.Add(this.com_search);
             this.Controls.Add(this.labelX4);
             this.Controls.Add(this.BtnReport);
@@ -256,12 +256,12 @@ namespace SodorFactor
         private DevComponents.Editors.ComboItem comboItem7;
         private DevComponents.DotNetBar.LabelX labelX4;
         private DevComponents.DotNetBar.LabelX lbl2;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv txt_date2;
+        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv txt_sdate;
         private DevComponents.DotNetBar.Controls.ComboBoxEx com_group;
         private DevComponents.DotNetBar.LabelX lbl3;
         private DevComponents.DotNetBar.LabelX lbl4;
         private DevComponents.DotNetBar.Controls.TextBoxX txt_cala;
         private DevComponents.DotNetBar.LabelX lbl1;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv txt_date1;
+        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv txt_edate;
     }
 }

@@ -44,9 +44,9 @@ namespace SodorFactor
             else if (com_search.SelectedIndex == 0)
             {
                 // The dates are passed as the masked text, in ####/##/## form, without any parsing
-                // here: txt_date2 stands beside "از تاریخ" (from), txt_date1 beside "تا تاریخ" (to).
-                frm.sdate = txt_date2.Text;
-                frm.edate = txt_date1.Text;
+                // here.
+                frm.sdate = txt_sdate.Text;
+                frm.edate = txt_edate.Text;
                 sh_index = 4;
             }
             else if (com_search.SelectedIndex == 5)
@@ -99,8 +99,8 @@ namespace SodorFactor
             {
                 lbl1.Visible = true;
                 lbl2.Visible = true;
-                txt_date1.Visible = true;
-                txt_date2.Visible = true;
+                txt_edate.Visible = true;
+                txt_sdate.Visible = true;
                 com_group.Visible = false;
                 lbl3.Visible = false;
                 lbl4.Visible = false;
@@ -116,8 +116,8 @@ namespace SodorFactor
                 lbl2.Visible = false;
                 lbl4.Visible = false;
                 txt_cala.Visible = false;
-                txt_date1.Visible = false;
-                txt_date2.Visible = false;
+                txt_edate.Visible = false;
+                txt_sdate.Visible = false;
             }
             else if (com_search.SelectedIndex == 5)
             {
@@ -127,8 +127,8 @@ namespace SodorFactor
                 lbl2.Visible = false;
                 lbl4.Visible = false;
                 txt_cala.Visible = false;
-                txt_date1.Visible = false;
-                txt_date2.Visible = false;
+                txt_edate.Visible = false;
+                txt_sdate.Visible = false;
             }
             else if (com_search.SelectedIndex == 6)
             {
@@ -138,8 +138,8 @@ namespace SodorFactor
                 com_group.Visible = false;
                 lbl1.Visible = false;
                 lbl2.Visible = false;
-                txt_date1.Visible = false;
-                txt_date2.Visible = false;
+                txt_edate.Visible = false;
+                txt_sdate.Visible = false;
             }
         }
     }

@@ -43,11 +43,10 @@ namespace SodorFactor.Tests
             Ui.Ribbon(main, "ribbonTabItem3", "BtnReportFactor");
             SearchFactor_Frm search = Ui.Child<SearchFactor_Frm>(main);
 
-            // The labels: txt_date2 stands beside "از تاریخ" (from), txt_date1 beside "تا تاریخ" (to).
             Assert.Equal("1111 2222 3333", Amounts(Report(search, 0, () =>
             {
-                Ui.Find<MaskedTextBox>(search, "txt_date2").Text = Db.Shamsi(DateTime.Now.AddDays(-20)).date;
-                Ui.Find<MaskedTextBox>(search, "txt_date1").Text = Db.Shamsi(DateTime.Now).date;
+                Ui.Find<MaskedTextBox>(search, "txt_sdate").Text = Db.Shamsi(DateTime.Now.AddDays(-20)).date;
+                Ui.Find<MaskedTextBox>(search, "txt_edate").Text = Db.Shamsi(DateTime.Now).date;
             })));
             Assert.Equal("1111", Amounts(Report(search, 1, () => { })));
             Assert.Equal("1111 2222", Amounts(Report(search, 2, () => { })));

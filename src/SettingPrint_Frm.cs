@@ -42,7 +42,7 @@ namespace SodorFactor
             this.op_fish = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.labelX17 = new DevComponents.DotNetBar.LabelX();
             this.txt_title = new DevComponents.DotNetBar.Controls.TextBoxX();
-            base.SuspendLayout();
+            this.SuspendLayout();
            
             this.BtnSave.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.BtnSave.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
@@ -111,23 +111,23 @@ namespace SodorFactor
             this.txt_title.Size = new System.Drawing.Size(257, 21);
             this.txt_title.TabIndex = 33;
            
-            base.ClientSize = new System.Drawing.Size(367, 189);
-            base.Controls.Add(this.txt_title);
-            base.Controls.Add(this.labelX17);
-            base.Controls.Add(this.op_fish);
-            base.Controls.Add(this.op_a5);
-            base.Controls.Add(this.op_a4);
-            base.Controls.Add(this.BtnSave);
+            this.ClientSize = new System.Drawing.Size(367, 189);
+            this.Controls.Add(this.txt_title);
+            this.Controls.Add(this.labelX17);
+            this.Controls.Add(this.op_fish);
+            this.Controls.Add(this.op_a5);
+            this.Controls.Add(this.op_a4);
+            this.Controls.Add(this.BtnSave);
 
             this.DoubleBuffered = true;
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.Name = "SettingPrint_Frm";
-            base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.Name = "SettingPrint_Frm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فرم تنظیمات پرینتر";
             this.Load += new System.EventHandler(this.SettingPrint_Frm_Load);
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         private void BtnSave_Click(object sender, EventArgs e)

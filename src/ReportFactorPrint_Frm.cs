@@ -104,7 +104,7 @@ namespace SodorFactor
 
         public void SetID()
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
 
             dbs.connect();
             dt = dbs.select("Select * From View_Factor Where sh_factor='" + SqlText(sh_factor) + "'");
@@ -140,12 +140,8 @@ namespace SodorFactor
             TextObject tbxAddress;
             TextObject tbxPageTitle;
 
-            DataTable dt = new DataTable();
+            DataTable dt;
             qry = "Select * From View_Factor Where sh_factor='" + SqlText(sh_factor) + "'";
-
-            // This local connection hides the field of the same name, so SetID's connection and
-            // this one are opened separately.
-            ConnectDb dbs = new ConnectDb();
 
             dbs.connect();
             dt = dbs.select("Select * From Setting");

@@ -67,7 +67,7 @@ namespace SodorFactor
 
         private void BackupProgress_Frm_Shown(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
             dbs.connect();
             dt = dbs.select("Select * From Setting");
             dbs.disconnect();

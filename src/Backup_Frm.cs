@@ -74,7 +74,7 @@ namespace SodorFactor
 
         private void Backup_Frm_Load(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
             dbs.connect();
             dt = dbs.select("Select * From Setting");
             dbs.disconnect();

@@ -84,7 +84,7 @@ namespace SodorFactor
 
         private void BtnLogin_Click(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
             dbs.connect();
             dt = dbs.select("Select * From Users Where username=@username And password=@password", new NpgsqlParameter("username", txt_username.Text), new NpgsqlParameter("password", txt_password.Text));
             dbs.disconnect();

@@ -180,7 +180,7 @@ namespace SodorFactor
            persianDate p = new persianDate(DateTime.Now);
            lbl_date.Text = p.CompletePrsDate() + p.taghvim();
            dbs.connect();
-           DataTable dt = new DataTable();
+           DataTable dt;
            // Settings are read by column position from the first row, so the Setting table must
            // have at least one row and keep its column order.
            dt = dbs.select("Select * From Setting");
@@ -293,7 +293,7 @@ namespace SodorFactor
         private void Main_Frm_FormClosed(object sender, FormClosedEventArgs e)
         {
            
-            DataTable dt = new DataTable();
+            DataTable dt;
             dbs.connect();
             dt = dbs.select("Select * From Setting");
             dbs.disconnect();

@@ -59,7 +59,7 @@ namespace SodorFactor
         private void ReportCala_Frm_Load(object sender, EventArgs e)
         {
             TextObject txt;
-            DataTable ds = new DataTable();
+            DataTable ds;
             dbs.connect();
             ds = dbs.select("Select * From Setting");
             rc.SetDataSource(dbs.select("Select c.ID, c.name_cala, g.group_name, c.price From Cala c Left Join GroupCala g On g.ID = c.group_id Order By c.ID"));

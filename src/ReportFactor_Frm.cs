@@ -131,7 +131,7 @@ namespace SodorFactor
         private void ReportFactor_Frm_Load(object sender, EventArgs e)
         {
             TextObject txt;
-            DataTable ds = new DataTable();
+            DataTable ds;
 
             dbs.connect();
             ds = dbs.select("Select * From Setting");

@@ -143,7 +143,7 @@ namespace SodorFactor
 
         private void SettingPrint_Frm_Load(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
             dbs.connect();
             dt = dbs.select("Select * From Setting");
             // Reads by column position, so columns 23 and 24 of Setting must stay the title and

@@ -756,7 +756,7 @@ namespace SodorFactor
         /// </summary>
         private void Setting_Frm_Load(object sender, EventArgs e)
         {
-            System.Data.DataTable dt_Setting = new System.Data.DataTable();
+            System.Data.DataTable dt_Setting;
 
             dbs.connect();
             dt_Setting = dbs.select("Select * From Setting");

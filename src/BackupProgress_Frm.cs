@@ -8,7 +8,8 @@ namespace SodorFactor
 {
     /// <summary>
     /// Main_Frm's close shows this when Setting's chk_backup (column 20) is set: it backs the
-    /// database up to Setting's backup_path (column 16) while its bar runs, then ends the program.
+    /// database up to Setting's backup_path (column 16) while its bar runs, then closes, so that the
+    /// main window's close goes on and ends the program.
     /// </summary>
     public class BackupProgress_Frm : OfficeForm
     {
@@ -84,7 +85,7 @@ namespace SodorFactor
             progressBar1.Value = progressBar1.Maximum;
             if (dump.ExitCode != 0)
                 MessageBox.Show("خطا در تهیه نسخه پشتیبان" + Environment.NewLine + dump.StandardError.ReadToEnd(), "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            Application.Exit();
+            this.Close();
         }
     }
 }

@@ -97,8 +97,16 @@ namespace SodorFactor
             Main_Frm frm = Application.OpenForms.OfType<Main_Frm>().FirstOrDefault() ?? new Main_Frm();
             frm.lbl_username.Text = dt.Rows[0]["username"].ToString();
             frm.lbl_usertype.Text = dt.Rows[0]["user_type"].ToString();
+            frm.FormClosed += new FormClosedEventHandler(this.Main_Frm_FormClosed);
             frm.Show();
             this.Hide();
+        }
+
+        // This hidden form may be the one the start runs: close it with the main window it showed,
+        // so that the run ends.
+        private void Main_Frm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            this.Close();
         }
     }
 }

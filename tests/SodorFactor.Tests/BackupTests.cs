@@ -56,14 +56,33 @@ namespace SodorFactor.Tests
         [Fact]
         public void ClosingTheMainWindowBacksUpAndEndsTheProgramWhenSettingSaysSo()
         {
-            Db.Exec("UPDATE Setting SET chk_backup = true, backup_path = @p0", file);
-            Ui.While(() => typeof(Main_Frm).Assembly.EntryPoint.Invoke(null, null), f =>
+            // With log in on, the run's form is the hidden Login_Frm, not the main window.
+            foreach (bool login in new[] { false, true })
             {
-                if (f is Main_Frm)
-                    f.Close();
-            });
-            Assert.Contains("CREATE TABLE public.setting", File.ReadAllText(file));
-            Assert.Empty(Application.OpenForms);
+                File.Delete(file);
+                Db.Exec("UPDATE Setting SET chk_backup = true, chk_login = @p1, backup_path = @p0", file, login);
+                // Without an end the run would wait for good: 20 seconds after the close, fail it.
+                using (Timer bound = new Timer { Interval = 20000 })
+                {
+                    bound.Tick += delegate { throw new TimeoutException("The program did not end."); };
+                    Ui.While(() => typeof(Main_Frm).Assembly.EntryPoint.Invoke(null, null), f =>
+                    {
+                        if (f is Login_Frm)
+                        {
+                            Ui.Find<TextBox>(f, "txt_username").Text = "admin";
+                            Ui.Find<TextBox>(f, "txt_password").Text = "admin";
+                            Ui.Click(f, "BtnLogin");
+                        }
+                        else if (f is Main_Frm)
+                        {
+                            bound.Start();
+                            f.Close();
+                        }
+                    });
+                }
+                Assert.Contains("CREATE TABLE public.setting", File.ReadAllText(file));
+                Assert.Empty(Application.OpenForms);
+            }
         }
     }
 }
